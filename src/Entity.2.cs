@@ -1,0 +1,11 @@
+using System.Web;
+
+namespace BasicWeb
+{
+    /// <summary>
+    /// Empty class with no members. It is internal, since no access modifier is given.
+    /// </summary>
+    class Entity
+    {
+    }
+}
