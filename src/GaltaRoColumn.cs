@@ -4,6 +4,8 @@ namespace BasicWeb
     /// Column settings for printing. Every value is held as a string, including the width, order,
     /// dates and delete flag, so conversion and checks fall to the caller. An unset value stays
     /// null.
+    /// Print column record, matched to a layout through sPKey. iPWidth and iShowID are strings, so
+    /// they need parsing for sizing and ordering.
     /// </summary>
     public class GaltaRoColumn
     {

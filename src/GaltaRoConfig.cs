@@ -2,6 +2,9 @@ namespace BasicWeb
 {
     /// <summary>
     /// 数据打印配置表(GaltaRoConfig)
+    /// Print layout record. Heights, row counts and column counts (the iPH fields) are strings, as
+    /// are margins, orientation, header and footer. Each must be parsed where the page is built,
+    /// and an empty string will not parse as a number.
     /// </summary>
     public class GaltaRoConfig
     {

@@ -4,6 +4,8 @@ namespace BasicWeb
 {
     /// <summary>
     /// 导入类型
+    /// Import request. Unlike the table records, iOprType and iSleepTime are real ints and default
+    /// to 0.
     /// </summary>
     public class ImportClass
     {

@@ -3,38 +3,53 @@ using System;
 namespace BasicWeb
 {
     /// <summary>
+    /// 操作日志
     /// 系统日志类
     /// </summary>
     public class SkyOprLog
     {
+        #region Constructors
         /// <summary>
+        /// Leaves every field null. Use the bool overload when a new log row needs empty strings
+        /// and a creation stamp.
         /// Every property stays null with this constructor. Use the Boolean overload to get
         /// empty-string defaults and a creation time.
         /// </summary>
-        public SkyOprLog() { }
-
-        /// <summary>
-        /// 日志记录类
-        /// </summary>
-        /// <param name="b">给字段赋默认值</param>
-        public SkyOprLog(Boolean b)
+        public SkyOprLog()
         {
-            iID = "";
-            sLFID = "";
-            sLName = "";
-            sLInfo = "";
-            sLType = "";
-            sLKeyID = "";
-            sLSQL = "";
-            sUserID = "";
-            // The time comes from the local server clock and is stored as text in "yyyy-MM-dd
-            // HH:mm:ss" form. That is always 19 characters, so these strings sort in the same
-            // order as the times they hold.
-            dCreateDate = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            sIP = "";
         }
 
         /// <summary>
+        /// Any value of the flag selects this initializer; it is never read. Every text field
+        /// starts as an empty string rather than null, so callers can concatenate or compare
+        /// without null checks. The parameterless constructor leaves them all null.
+        /// 日志记录类
+        /// </summary>
+        /// <param name="b">给字段赋默认值</param>
+        public SkyOprLog(bool b)
+        {
+            this.iID = "";
+            this.sLFID = "";
+            this.sLName = "";
+            this.sLInfo = "";
+            this.sLType = "";
+            this.sLKeyID = "";
+            this.sLSQL = "";
+            this.sUserID = "";
+            // Stamps local time as a 19-character, fixed-width text. Because every part is
+            // zero-padded and ordered from year down to second, sorting these strings as text
+            // gives chronological order for four-digit years. The current culture still supplies
+            // the calendar and the time separator.
+            // The time comes from the local server clock and is stored as text in "yyyy-MM-dd
+            // HH:mm:ss" form. That is always 19 characters, so these strings sort in the same
+            // order as the times they hold.
+            this.dCreateDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            this.sIP = "";
+        }
+
+        /// <summary>
+        /// Copies each argument as given, with no check or conversion; dCreateDate must already be
+        /// in whatever text form the store expects.
         /// 日志实体类
         /// </summary>
         /// <param name="iID">ID</param>
@@ -47,8 +62,16 @@ namespace BasicWeb
         /// <param name="sUserID">操作用户ID</param>
         /// <param name="dCreateDate">操作时间</param>
         /// <param name="sIP">操作IP</param>
-        public SkyOprLog(string iID, string sLFID, string sLName, string sLInfo, string sLType, string sLKeyID,
-            string sLSQL, string sUserID, string dCreateDate, string sIP)
+        public SkyOprLog(string iID,
+            string sLFID,
+            string sLName,
+            string sLInfo,
+            string sLType,
+            string sLKeyID,
+            string sLSQL,
+            string sUserID,
+            string dCreateDate,
+            string sIP)
         {
             // Arguments are stored exactly as given. Nothing is trimmed or validated here, and
             // nulls are kept.
@@ -65,54 +88,110 @@ namespace BasicWeb
             this.sIP = sIP;
         }
 
+        #endregion
+
+        private string _iID;
+        private string _sLFID;
+        private string _sLName;
+        private string _sLInfo;
+        private string _sLType;
+        private string _sLKeyID;
+        private string _sLSQL;
+        private string _sUserID;
+        private string _dCreateDate;
+        private string _sIP;
+
         /// <summary>
+        /// Held as text like every field here, despite the prefix; callers must parse it
+        /// themselves.
         /// ID
         /// </summary>
-        public string iID { set; get; }
+        public string iID
+        {
+            get { return _iID; }
+            set { _iID = value; }
+        }
 
         /// <summary>
         /// 模块ID
         /// </summary>
-        public string sLFID { set; get; }
+        public string sLFID
+        {
+            get { return _sLFID; }
+            set { _sLFID = value; }
+        }
 
         /// <summary>
         /// 操作标题
         /// </summary>
-        public string sLName { set; get; }
+        public string sLName
+        {
+            get { return _sLName; }
+            set { _sLName = value; }
+        }
 
         /// <summary>
         /// 操作描述
         /// </summary>
-        public string sLInfo { set; get; }
+        public string sLInfo
+        {
+            get { return _sLInfo; }
+            set { _sLInfo = value; }
+        }
 
         /// <summary>
         /// 操作类型(User:系统用户操作,Web:网站后台操作,Client:客户端操作,System:系统操作)
         /// </summary>
-        public string sLType { set; get; }
+        public string sLType
+        {
+            get { return _sLType; }
+            set { _sLType = value; }
+        }
 
         /// <summary>
         /// 系统业务KEYID
         /// </summary>
-        public string sLKeyID { set; get; }
+        public string sLKeyID
+        {
+            get { return _sLKeyID; }
+            set { _sLKeyID = value; }
+        }
 
         /// <summary>
         /// 执行语句
         /// </summary>
-        public string sLSQL { set; get; }
-        
+        public string sLSQL
+        {
+            get { return _sLSQL; }
+            set { _sLSQL = value; }
+        }
+
         /// <summary>
         /// 操作用户ID
         /// </summary>
-        public string sUserID { set; get; }
+        public string sUserID
+        {
+            get { return _sUserID; }
+            set { _sUserID = value; }
+        }
 
         /// <summary>
         /// 操作时间
         /// </summary>
-        public string dCreateDate { set; get; }
+        public string dCreateDate
+        {
+            get { return _dCreateDate; }
+            set { _dCreateDate = value; }
+        }
 
         /// <summary>
         /// 操作IP
         /// </summary>
-        public string sIP { set; get; }
+        public string sIP
+        {
+            get { return _sIP; }
+            set { _sIP = value; }
+        }
+
     }
 }

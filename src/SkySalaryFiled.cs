@@ -2,6 +2,8 @@ namespace BasicWeb
 {
     /// <summary>
     /// 薪酬管理-导入配置表(SkySalaryFiled)
+    /// Salary field definition. Every property is a string, including iShowID and iIsDel.
+    /// sSCheckType and sSCheckString travel as text, and nothing here validates them.
     /// </summary>
     public class SkySalaryFiled
     {

@@ -2,6 +2,8 @@ namespace BasicWeb
 {
     /// <summary>
     /// 薪酬导入日志表(SkySalaryImgLog)
+    /// Salary import log entry. sOprType and iIsDel are strings; the file path is kept exactly as
+    /// given.
     /// </summary>
     public class SkySalaryImgLog
     {

@@ -2,6 +2,8 @@ namespace BasicWeb
 {
     /// <summary>
     /// 教职工薪资表(SkySalaryTeacher)
+    /// Salary row whose property names are the column names themselves. Renaming one breaks any
+    /// mapping done by name. All amounts are strings.
     /// </summary>
     public class SkySalaryTeacher
     {

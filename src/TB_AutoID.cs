@@ -4,6 +4,8 @@ namespace BasicWeb
 {
 	/// <summary>
 	/// 实体类TB_AutoID。
+	/// Counter record. iAutoValue is a string, so any increment must parse it first and store the
+	/// result back as text.
 	/// </summary>
 	public class TB_AutoID
 	{

@@ -7,6 +7,8 @@ namespace BasicWeb
     /// <summary>
     /// Marked Serializable, so binary serialization copies every field. All columns, ids, dates and
     /// status included, are kept as text.
+    /// Marked Serializable so instances can be binary-serialized. Every property, including
+    /// iStatus, is a string.
     /// </summary>
     [Serializable]
     public class TB_Auto_Box

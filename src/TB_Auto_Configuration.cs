@@ -7,6 +7,9 @@ namespace BasicWeb
     /// <summary>
     /// Marked Serializable. All members, the id columns and iBChartType included, are text and stay
     /// null until set.
+    /// Marked Serializable so instances can be binary-serialized. sBSQL and sBDelSQL hold SQL as
+    /// plain strings. This class neither checks nor alters them, so whatever executes them gets
+    /// exactly the stored text. iTID, iBID and iBChartType are strings too.
     /// </summary>
     [Serializable]
     public class TB_Auto_Configuration

@@ -7,6 +7,8 @@ namespace BasicWeb
     /// <summary>
     /// Serializable like the other TB_Auto types. Every member, iTNumber and the dates included, is
     /// text and stays null until assigned.
+    /// Marked Serializable so instances can be binary-serialized. iTNumber and iStatus are strings,
+    /// so numeric use needs parsing first.
     /// </summary>
     [Serializable]
     public class TB_Auto_Template

@@ -7,6 +7,8 @@ namespace BasicWeb
     /// <summary>
     /// iID and iTID are strings, so compare or sort them after parsing. As text, "10" sorts before
     /// "9".
+    /// Marked Serializable so instances can be binary-serialized. sTNSQL is stored as plain text,
+    /// and iTID must be parsed before it is compared numerically.
     /// </summary>
     [Serializable]
     public class TB_Auto_TemplateNew

@@ -4,6 +4,8 @@ namespace BasicWeb
 {
 	/// <summary>
 	/// 实体类TB_Bbs 。(属性说明自动提取数据库字段的描述信息)
+	/// Message-board post. Every property is a string, including iPID, iIsShow, iIsAdminRead and
+	/// iUserHF. Flag checks therefore compare text unless the caller parses them first.
 	/// </summary>
 	public class TB_Bbs
 	{

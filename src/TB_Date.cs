@@ -4,6 +4,8 @@ namespace BasicWeb
 {
 	/// <summary>
 	/// 实体类TB_Date。
+	/// Appraisal period record. All start and end fields are strings; comparing them as text orders
+	/// correctly only when every value uses one fixed-width date format.
 	/// </summary>
 	public class TB_Date
 	{

@@ -4,6 +4,8 @@ namespace BasicWeb
 {
 	/// <summary>
 	/// 实体类TB_Department。
+	/// Department record. Every field is a string, including iShowID. An ordering by iShowID as
+	/// text puts "10" before "9" unless it is parsed first.
 	/// </summary>
 	public class TB_Department
 	{

@@ -2,6 +2,7 @@ namespace BasicWeb
 {
 	/// <summary>
 	/// Entity for table "TB_Dictionary"
+	/// 数据字典表
 	/// </summary>
 	public class TB_Dictionary
 	{
@@ -15,6 +16,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "iID" in table "TB_Dictionary".
+		///ID
 		/// </summary>
 		public string iID
 		{get{ return _iID;}set{_iID=value; }}
@@ -27,6 +29,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sCodeID" in table "TB_Dictionary".
+		///编码键
 		/// </summary>
 		public string sCodeID
 		{get{ return _sCodeID;}set{_sCodeID=value; }}
@@ -35,6 +38,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sCodeName" in table "TB_Dictionary".
+		///编码值
 		/// </summary>
 		public string sCodeName
 		{get{ return _sCodeName;}set{_sCodeName=value; }}
@@ -46,6 +50,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sUseOf" in table "TB_Dictionary".
+		///字段ID
 		/// </summary>
 		public string sUseOf
 		{get{ return _sUseOf;}set{_sUseOf=value; }}
@@ -54,6 +59,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sUseOfName" in table "TB_Dictionary".
+		///字段用途
 		/// </summary>
 		public string sUseOfName
 		{get{ return _sUseOfName;}set{_sUseOfName=value; }}
@@ -62,6 +68,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "iShowID" in table "TB_Dictionary".
+		///显示顺序
 		/// </summary>
 		public string iShowID
 		{get{ return _iShowID;}set{_iShowID=value; }}
@@ -73,6 +80,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sIsSystem" in table "TB_Dictionary".
+		///是否系统
 		/// </summary>
 		public string sIsSystem
 		{get{ return _sIsSystem;}set{_sIsSystem=value; }}
@@ -81,6 +89,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "dCreateDate" in table "TB_Dictionary".
+		///创建时间
 		/// </summary>
 		public string dCreateDate
 		{get{ return _dCreateDate;}set{_dCreateDate=value; }}
@@ -89,6 +98,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sCreateBy" in table "TB_Dictionary".
+		///创建人
 		/// </summary>
 		public string sCreateBy
 		{get{ return _sCreateBy;}set{_sCreateBy=value; }}
@@ -97,6 +107,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "dUpdateDate" in table "TB_Dictionary".
+		///修改时间
 		/// </summary>
 		public string dUpdateDate
 		{get{ return _dUpdateDate;}set{_dUpdateDate=value; }}
@@ -105,6 +116,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sUpdateBy" in table "TB_Dictionary".
+		///修改人
 		/// </summary>
 		public string sUpdateBy
 		{get{ return _sUpdateBy;}set{_sUpdateBy=value; }}
@@ -113,6 +125,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sIsDel" in table "TB_Dictionary".
+		///是否删除
 		/// </summary>
 		public string sIsDel
 		{get{ return _sIsDel;}set{_sIsDel=value; }}

@@ -9,7 +9,7 @@ namespace BasicWeb
 	/// or that sPostID matches sPostName; any such rule has to be enforced by the code that fills
 	/// or saves the record.
 	/// </summary>
-	public class TB_EvaluationDetail
+	public partial class TB_EvaluationDetail
 	{
 		/*
 		  [ 测评细节表 ] Model 数据实体类
@@ -49,84 +49,31 @@ namespace BasicWeb
 		
 		#region Model
 		/// <summary>
-		/// ID标识
-		/// </summary>
-		public string iID {get; set;}
-		
-		/// <summary>
-		/// 测评Id
-		/// </summary>
-		public string sEvalID {get; set;}
-		
-		/// <summary>
-		/// 测评名称
-		/// </summary>
-		public string sEvalName {get; set;}
-		
-		/// <summary>
-		/// 测评说明
-		/// </summary>
-		public string sEvalInfo {get; set;}
-		
-		/// <summary>
-		/// 测评可视ID
-		/// </summary>
-		public string iShowID {get; set;}
-		
-		/// <summary>
-		/// 测评值
-		/// </summary>
-		public string sEValue {get; set;}
-		
-		/// <summary>
-		/// 测评类型
-		/// </summary>
-		public string sEType {get; set;}
-		
-		/// <summary>
-		/// 测评权限
-		/// </summary>
-		public string iEPower {get; set;}
-		
-		/// <summary>
 		/// 测评最大值
 		/// </summary>
-		public string fEMaxValue {get; set;}
+		public string fEMaxValue
+		{
+			get { return sEMaxValue; }
+			set { sEMaxValue = value; }
+		}
 		
 		/// <summary>
 		/// 测评最小值
 		/// </summary>
-		public string fEMinValue {get; set;}
-		
-		/// <summary>
-		/// 测评大类ID
-		/// </summary>
-		public string sBigID {get; set;}
-		
-		/// <summary>
-		/// 测评小类ID
-		/// </summary>
-		public string sSmallID {get; set;}
-		
-		/// <summary>
-		/// 测评指标类型
-		/// </summary>
-		public string sEIType {get; set;}
+		public string fEMinValue
+		{
+			get { return sEMinValue; }
+			set { sEMinValue = value; }
+		}
 		
 		/// <summary>
 		/// 测评指标最大值
 		/// </summary>
-		public string fEIMax {get; set;}
-		
-		/// <summary>
-		/// 测评状态
-		/// </summary>
-		public string sEState {get; set;}
-		
-		/// <summary>
-		/// 检查岗状态
-		/// </summary>
-		public string sPostID {get; set;}
+		public string fEIMax
+		{
+			get { return sEIMax; }
+			set { sEIMax = value; }
+		}
 		
 		/// <summary>
 		/// 检查岗状态2
@@ -147,31 +94,6 @@ namespace BasicWeb
 		/// 测评显示位置
 		/// </summary>
 		public string sEAppType {get; set;}
-		
-		/// <summary>
-		/// 创建时间
-		/// </summary>
-		public string dCreateDate {get; set;}
-		
-		/// <summary>
-		/// 创建者
-		/// </summary>
-		public string sCreateBy {get; set;}
-		
-		/// <summary>
-		/// 更新时间
-		/// </summary>
-		public string dUpdateDate {get; set;}
-		
-		/// <summary>
-		/// 更新者
-		/// </summary>
-		public string sUpdateBy {get; set;}
-		
-		/// <summary>
-		/// 是否删除
-		/// </summary>
-		public string sIsDel {get; set;}
 		#endregion
 	}
 }

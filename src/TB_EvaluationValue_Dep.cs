@@ -4,7 +4,7 @@ namespace BasicWeb
     /// Department-level result. Per-criterion data is packed into single text members rather than
     /// lists.
     /// </summary>
-    public class TB_EvaluationValue_Dep
+    public partial class TB_EvaluationValue_Dep
     {
         private string _iid;
         private string _spackid;

@@ -5,7 +5,7 @@ namespace BasicWeb
 	/// <summary>
 	/// 实体类TB_EvaluationValue_USelf 。(属性说明自动提取数据库字段的描述信息)
 	/// </summary>
-	public class TB_EvaluationValue_USelf
+	public partial class TB_EvaluationValue_USelf
 	{
 		#region Model
 		/// <summary>

@@ -5,7 +5,7 @@ namespace BasicWeb
 	/// <summary>
 	/// 实体类TB_InnovateType。
 	/// </summary>
-	public class TB_InnovateType
+	public partial class TB_InnovateType
 	{
         #region Model
 		

@@ -2,6 +2,7 @@ namespace BasicWeb
 {
 	/// <summary>
 	/// Entity for table "TB_LoginLog"
+	/// 系统登录记录表
 	/// </summary>
 	public class TB_LoginLog
 	{
@@ -15,6 +16,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "iID" in table "TB_LoginLog".
+		///ID
 		/// </summary>
 		public string iID
 		{get{ return _iID;}set{_iID=value; }}
@@ -27,6 +29,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "iRoleID" in table "TB_LoginLog".
+		///用户角色ID
 		/// </summary>
 		public string iRoleID
 		{get{ return _iRoleID;}set{_iRoleID=value; }}
@@ -38,6 +41,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sUserSys" in table "TB_LoginLog".
+		///用户操作系统类型
 		/// </summary>
 		public string sUserSys
 		{get{ return _sUserSys;}set{_sUserSys=value; }}
@@ -46,6 +50,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sUserIE" in table "TB_LoginLog".
+		///用户浏览器类型
 		/// </summary>
 		public string sUserIE
 		{get{ return _sUserIE;}set{_sUserIE=value; }}
@@ -54,6 +59,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sIP" in table "TB_LoginLog".
+		///登录IP
 		/// </summary>
 		public string sIP
 		{get{ return _sIP;}set{_sIP=value; }}
@@ -62,6 +68,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "dCreateDate" in table "TB_LoginLog".
+		///创建时间
 		/// </summary>
 		public string dCreateDate
 		{get{ return _dCreateDate;}set{_dCreateDate=value; }}
@@ -70,6 +77,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sCreateBy" in table "TB_LoginLog".
+		///创建人
 		/// </summary>
 		public string sCreateBy
 		{get{ return _sCreateBy;}set{_sCreateBy=value; }}
@@ -78,6 +86,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "dUpdateDate" in table "TB_LoginLog".
+		///修改时间
 		/// </summary>
 		public string dUpdateDate
 		{get{ return _dUpdateDate;}set{_dUpdateDate=value; }}
@@ -86,6 +95,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sUpdateBy" in table "TB_LoginLog".
+		///修改人
 		/// </summary>
 		public string sUpdateBy
 		{get{ return _sUpdateBy;}set{_sUpdateBy=value; }}
@@ -94,6 +104,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sIsDel" in table "TB_LoginLog".
+		///是否删除
 		/// </summary>
 		public string sIsDel
 		{get{ return _sIsDel;}set{_sIsDel=value; }}

@@ -4,6 +4,8 @@ namespace BasicWeb
 {
 	/// <summary>
 	/// 实体类TB_Menu。
+	/// Menu record. Every field, including ids, dates, iShowID and the delete flag, is a string, so
+	/// numeric ordering or flag checks need parsing first.
 	/// </summary>
 	public class TB_Menu
 	{

@@ -6,6 +6,8 @@ namespace BasicWeb
     /// <summary>
     /// Unlike the TB_Auto types, this class is not marked Serializable, so binary serialization
     /// will reject it. All columns, dates and flags included, are text.
+    /// News record. Every field is a string, including iIsDel. The role and user id columns sit
+    /// next to matching display-name columns that must be kept in step by whoever fills them.
     /// </summary>
     public class TB_News
     {

@@ -5,6 +5,7 @@ namespace BasicWeb
 {
     /// <summary>
     /// Not marked Serializable either. Every column, iNID and iIsDel included, is kept as text.
+    /// Links a news item through iNID to a role or user. All ids are strings.
     /// </summary>
     public class TB_NewsFlux
     {

@@ -2,6 +2,7 @@ namespace BasicWeb
 {
 	/// <summary>
 	/// Entity for table "TB_OprLog"
+	/// 系统操作记录表
 	/// </summary>
 	public class TB_OprLog
 	{
@@ -16,6 +17,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "iID" in table "TB_OprLog".
+		///ID
 		/// </summary>
 		public string iID
 		{get{ return _iID;}set{_iID=value; }}
@@ -24,6 +26,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sLName" in table "TB_OprLog".
+		///操作标题
 		/// </summary>
 		public string sLName
 		{get{ return _sLName;}set{_sLName=value; }}
@@ -32,6 +35,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sLType" in table "TB_OprLog".
+		///操作类型(User,Web,Client,System)
 		/// </summary>
 		public string sLType
 		{get{ return _sLType;}set{_sLType=value; }}
@@ -40,6 +44,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sLModel" in table "TB_OprLog".
+		///涉及模块
 		/// </summary>
 		public string sLModel
 		{get{ return _sLModel;}set{_sLModel=value; }}
@@ -48,6 +53,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sIP" in table "TB_OprLog".
+		///操作IP
 		/// </summary>
 		public string sIP
 		{get{ return _sIP;}set{_sIP=value; }}
@@ -59,6 +65,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sLSQL" in table "TB_OprLog".
+		///执行语句
 		/// </summary>
 		public string sLSQL
 		{get{ return _sLSQL;}set{_sLSQL=value; }}
@@ -67,6 +74,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sLInfo" in table "TB_OprLog".
+		///涉及ID
 		/// </summary>
 		public string sLInfo
 		{get{ return _sLInfo;}set{_sLInfo=value; }}
@@ -79,6 +87,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sRoleID" in table "TB_OprLog".
+		/// 用户角色ID
 		/// </summary>
 		public string sRoleID
 		{get{ return _sRoleID;}set{_sRoleID=value; }}
@@ -91,6 +100,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "dCreateDate" in table "TB_OprLog".
+		///创建时间
 		/// </summary>
 		public string dCreateDate
 		{get{ return _dCreateDate;}set{_dCreateDate=value; }}
@@ -99,6 +109,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sCreateBy" in table "TB_OprLog".
+		///创建人
 		/// </summary>
 		public string sCreateBy
 		{get{ return _sCreateBy;}set{_sCreateBy=value; }}
@@ -107,6 +118,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "dUpdateDate" in table "TB_OprLog".
+		///修改时间
 		/// </summary>
 		public string dUpdateDate
 		{get{ return _dUpdateDate;}set{_dUpdateDate=value; }}
@@ -115,6 +127,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sUpdateBy" in table "TB_OprLog".
+		///修改人
 		/// </summary>
 		public string sUpdateBy
 		{get{ return _sUpdateBy;}set{_sUpdateBy=value; }}
@@ -123,6 +136,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sIsDel" in table "TB_OprLog".
+		///是否删除
 		/// </summary>
 		public string sIsDel
 		{get{ return _sIsDel;}set{_sIsDel=value; }}

@@ -3,7 +3,7 @@ namespace BasicWeb
     /// <summary>
     /// (TB_Score_Bak)
     /// </summary>
-    public class TB_Score_Bak
+    public partial class TB_Score_Bak
     {
         #region 字段属性定义
         /// <summary>

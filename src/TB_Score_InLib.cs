@@ -2,6 +2,8 @@ namespace BasicWeb
 {
     /// <summary>
     /// 计分规则管理(TB_Score_InLib)
+    /// Score library record. sLNumber, sLRation and the other values are strings, so any arithmetic
+    /// needs parsing and must handle empty values.
     /// </summary>
     public class TB_Score_InLib
     {

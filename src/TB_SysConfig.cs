@@ -5,7 +5,7 @@ namespace BasicWeb
 	/// <summary>
 	/// 实体类TB_SysConfig。
 	/// </summary>
-	public class TB_SysConfig
+	public partial class TB_SysConfig
 	{
         #region Model
 		

@@ -3,6 +3,9 @@ using System.Data.SqlClient;
 
 namespace BasicWeb
 {
+    /// <summary>
+    /// Top link record. iShowID is a string, so ordering it as text puts "10" before "9".
+    /// </summary>
     public class TB_TopURL
     {
 

@@ -3,6 +3,7 @@ namespace BasicWeb
   /// <summary>
   /// Row shape for a user. Every member is a string with a plain backing field, so a new instance
   /// holds null throughout. No setter checks, trims or converts what it is given.
+  /// 系统用户表
   /// </summary>
   public  class TB_UserInfo
     {   
@@ -11,6 +12,9 @@ namespace BasicWeb
         /// ID
         /// </summary>
         private string _iID;
+        ///<summary>
+        ///ID
+        ///</summary>
         public string iID
         {
             get { return _iID; }
@@ -20,6 +24,9 @@ namespace BasicWeb
         /// 用户编号
         /// </summary>
         private string _sUserID;
+        /// <summary>
+        /// 用户ID
+        /// </summary>
         public string sUserID
         {
             get { return _sUserID; }
@@ -29,6 +36,9 @@ namespace BasicWeb
         /// 用户姓名
         /// </summary>
         private string _sUserName;
+        /// <summary>
+        /// 显示的姓名
+        /// </summary>
         public string sUserName
         {
             get { return _sUserName; }
@@ -41,6 +51,7 @@ namespace BasicWeb
         /// <summary>
         /// The setter keeps the value exactly as passed, and this class changes nothing before it
         /// is read back.
+        /// 用户密码
         /// </summary>
         public string sUserPwd
         {
@@ -51,6 +62,9 @@ namespace BasicWeb
         /// 角色编号
         /// </summary>
         private string _sRoleID;
+        /// <summary>
+        /// 角色ID
+        /// </summary>
         public string sRoleID
         {
             get { return _sRoleID; }
@@ -78,6 +92,9 @@ namespace BasicWeb
         /// Holds whatever text the caller assigns; this class defines no set of allowed states.
         /// </summary>
         private string _sUserState;
+        /// <summary>
+        /// 账号状态(启用或禁用)
+        /// </summary>
         public string sUserState
         {
             get { return _sUserState; }
@@ -87,6 +104,9 @@ namespace BasicWeb
         /// 简介
         /// </summary>
         private string _sUserInfo;
+        ///<summary>
+        ///备注(描写)
+        ///</summary>
         public string sUserInfo
         {
             get { return _sUserInfo; }
@@ -96,6 +116,9 @@ namespace BasicWeb
         /// 部门编号
         /// </summary>
         private string _sDeptID;
+        ///<summary>
+        ///部门主键
+        ///</summary>
         public string sDeptID
         {
             get { return _sDeptID; }
@@ -105,6 +128,9 @@ namespace BasicWeb
         /// 岗位ID
         /// </summary>
         private string _sPostID;
+        ///<summary>
+        ///岗位主键
+        ///</summary>
         public string sPostID
         {
             get { return _sPostID; }
@@ -114,6 +140,9 @@ namespace BasicWeb
         /// 用户性别
         /// </summary>
         private string _sUserSex;
+        ///<summary>
+        ///性别(man,woman,nobady)
+        ///</summary>
         public string sUserSex
         {
             get { return _sUserSex; }
@@ -123,6 +152,9 @@ namespace BasicWeb
         /// 用户相片
         /// </summary>
         private string _sUserPic;
+        ///<summary>
+        ///头像
+        ///</summary>
         public string sUserPic
         {
             get { return _sUserPic; }
@@ -132,6 +164,9 @@ namespace BasicWeb
         /// 用户地址
         /// </summary>
         private string _sUserAddr;
+        ///<summary>
+        ///地址
+        ///</summary>
         public string sUserAddr
         {
             get { return _sUserAddr; }
@@ -144,6 +179,7 @@ namespace BasicWeb
         /// <summary>
         /// Set by the caller on its own; the class does not keep it in step with
         /// sPUserDepartmentID.
+        ///部门编号(大头头)
         /// </summary>
         public string sPUserDepartment
         {
@@ -154,6 +190,7 @@ namespace BasicWeb
         /// <summary>
         /// Assigned apart from sDeptID and sPUserDepartment, so a record can carry any mix of the
         /// three values.
+        ///部门ID(大头ID)
         /// </summary>
         public string sPUserDepartmentID
         {
@@ -167,6 +204,7 @@ namespace BasicWeb
         /// <summary>
         /// A date held as text. Comparing two values compares strings, which follows time order
         /// only when every value uses one fixed-width format: "3/5" sorts after "11/1".
+        ///创建时间
         /// </summary>
         public string dCreateDate
         {
@@ -177,6 +215,9 @@ namespace BasicWeb
         /// 创建者
         /// </summary>
         private string _sCreateBy;
+        ///<summary>
+        ///创建人
+        ///</summary>
         public string sCreateBy
         {
             get { return _sCreateBy; }
@@ -186,6 +227,9 @@ namespace BasicWeb
         /// 更新日期
         /// </summary>
         private string _dUpdateDate;
+        ///<summary>
+        ///修改时间
+        ///</summary>
         public string dUpdateDate
         {
             get { return _dUpdateDate; }
@@ -195,6 +239,9 @@ namespace BasicWeb
         /// 更新者
         /// </summary>
         private string _sUpdateBy;
+        ///<summary>
+        ///修改人
+        ///</summary>
         public string sUpdateBy
         {
             get { return _sUpdateBy; }
@@ -207,6 +254,7 @@ namespace BasicWeb
         /// <summary>
         /// Null until assigned. No default exists here, so callers decide what a missing value
         /// means.
+        ///是否删除
         /// </summary>
         public string sIsDel
         {

@@ -3,6 +3,8 @@ namespace BasicWeb
     /// <summary>
     /// Staff work plan and its reviewer scoring in one record. All members are text, never
     /// validated here, and null until set.
+    /// Plan record. sDateID is an ordinary string column like the rest. sPSHScore is also text, so
+    /// any score arithmetic must parse it and handle an empty value.
     /// </summary>
     public class TB_UserPlan
     {

@@ -3,6 +3,8 @@ namespace BasicWeb
     /// <summary>
     /// Job position record with parallel department, user and pack groups. Every member is
     /// unvalidated text and reads as null until set.
+    /// Post record. Every field is a string. The department, user, pack and self columns are
+    /// independent here, and nothing in this class keeps them consistent with one another.
     /// </summary>
     public class TB_UserPost
     {

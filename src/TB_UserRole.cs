@@ -2,6 +2,7 @@ namespace BasicWeb
 {
 	/// <summary>
 	/// Entity for table "TB_UserRole"
+	/// 用户角色表
 	/// </summary>
 	public class TB_UserRole
 	{
@@ -15,6 +16,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "iID" in table "TB_UserRole".
+		///ID
 		/// </summary>
 		public string iID
 		{get{ return _iID;}set{_iID=value; }}
@@ -23,6 +25,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sRoleID" in table "TB_UserRole".
+		/// 角色ID
 		/// </summary>
 		public string sRoleID
 		{get{ return _sRoleID;}set{_sRoleID=value; }}
@@ -31,6 +34,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sRName" in table "TB_UserRole".
+		///角色名称
 		/// </summary>
 		public string sRName
 		{get{ return _sRName;}set{_sRName=value; }}
@@ -39,6 +43,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sRInfo" in table "TB_UserRole".
+		///角色描写
 		/// </summary>
 		public string sRInfo
 		{get{ return _sRInfo;}set{_sRInfo=value; }}
@@ -51,6 +56,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sRMenuID" in table "TB_UserRole".
+		///菜单ID列表
 		/// </summary>
 		public string sRMenuID
 		{get{ return _sRMenuID;}set{_sRMenuID=value; }}
@@ -62,6 +68,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sRState" in table "TB_UserRole".
+		///是否启用
 		/// </summary>
 		public string sRState
 		{get{ return _sRState;}set{_sRState=value; }}
@@ -70,6 +77,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "dCreateDate" in table "TB_UserRole".
+		///创建时间
 		/// </summary>
 		public string dCreateDate
 		{get{ return _dCreateDate;}set{_dCreateDate=value; }}
@@ -78,6 +86,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sCreateBy" in table "TB_UserRole".
+		///创建人
 		/// </summary>
 		public string sCreateBy
 		{get{ return _sCreateBy;}set{_sCreateBy=value; }}
@@ -86,6 +95,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "dUpdateDate" in table "TB_UserRole".
+		///修改时间
 		/// </summary>
 		public string dUpdateDate
 		{get{ return _dUpdateDate;}set{_dUpdateDate=value; }}
@@ -94,6 +104,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sUpdateBy" in table "TB_UserRole".
+		///修改人
 		/// </summary>
 		public string sUpdateBy
 		{get{ return _sUpdateBy;}set{_sUpdateBy=value; }}
@@ -102,6 +113,7 @@ namespace BasicWeb
 
 		/// <summary>
 		/// This attribute maps to column "sIsDel" in table "TB_UserRole".
+		///是否删除
 		/// </summary>
 		public string sIsDel
 		{get{ return _sIsDel;}set{_sIsDel=value; }}

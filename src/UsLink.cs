@@ -4,10 +4,12 @@ namespace BasicWeb
 {
 	/// <summary>
 	/// Entity for table "UsLink"
+	/// 链接列表
 	/// </summary>
 	public class UsLink
 	{	/// <summary>
 		/// Define entity.
+		/// Every property stays null with this constructor.
 		/// </summary>
         public UsLink()
         {
@@ -16,12 +18,15 @@ namespace BasicWeb
         /// Builds a blank record ready to be filled: every field becomes a non-null string. The
         /// parameterless constructor leaves them all null instead, so which one is used decides
         /// what unset fields hold.
+        /// 链接列表类
         /// </summary>
+        /// <param name="b">给字段赋默认值</param>
         public UsLink(bool b)
         {
             iID = "";
             sLName = "";
             sLType = "";
+            // The image path stays empty by default. It only matters when sLType is images.
             sLImages = "";
             sLURL = "";
             sLToolTip = "";
@@ -30,15 +35,34 @@ namespace BasicWeb
             // Stamped with local time when the object is built, not when the row is saved. The
             // pattern gives 19 characters with a 24-hour clock. In a custom format ':' is the
             // culture's time separator, so the text follows the current thread culture.
+            // The time comes from the local clock and is stored as text in "yyyy-MM-dd HH:mm:ss"
+            // form.
             dCreateDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             sCreateBy = "";
             // Stays empty until the record is modified; only the creation time is stamped here.
             dUpdateDate = "";
             sUpdateBy = "";
             // Starts at "0", the value the column comment gives for a record that exists.
+            // "0" marks the record as not deleted.
             iIsDel = "0";
         }
         // Define a constructor with all fields to init.
+        /// <summary>
+        /// 链接列表类
+        /// </summary>
+        /// <param name="iID">ID</param>
+        /// <param name="sLName">链接名称</param>
+        /// <param name="sLType">链接类型(text或images(文字或图片))</param>
+        /// <param name="sLImages">图片地址</param>
+        /// <param name="sLURL">链接地址</param>
+        /// <param name="sLToolTip">滑过提示</param>
+        /// <param name="sNTarget">打开方式</param>
+        /// <param name="iShowID">显示顺序</param>
+        /// <param name="dCreateDate">创建时间</param>
+        /// <param name="sCreateBy">创建人</param>
+        /// <param name="dUpdateDate">修改时间</param>
+        /// <param name="sUpdateBy">修改人</param>
+        /// <param name="iIsDel">是否删除</param>
         public UsLink(
                 string iID,
                 string sLName,
@@ -58,6 +82,7 @@ namespace BasicWeb
             // Parameters are assigned in declaration order through the properties with no checks,
             // so null or malformed values pass through unchanged. All thirteen are strings, so two
             // swapped arguments still compile and land in the wrong column.
+            // Arguments are stored as given. sLType is not checked against text or images.
             this.iID = iID;
             this.sLName = sLName;
             this.sLType = sLType;
@@ -83,6 +108,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "iID" in table "UsLink".
+        ///ID
         /// </summary>
         public string iID
         {
@@ -94,6 +120,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sLName" in table "UsLink".
+        ///链接名称
         /// </summary>
         public string sLName
         {
@@ -105,6 +132,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sLType" in table "UsLink".
+        ///链接类型(text或images(文字或图片))
         /// </summary>
         public string sLType
         {
@@ -116,6 +144,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sLImages" in table "UsLink".
+        ///图片地址
         /// </summary>
         public string sLImages
         {
@@ -127,6 +156,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sLURL" in table "UsLink".
+        ///链接地址
         /// </summary>
         public string sLURL
         {
@@ -138,6 +168,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sLToolTip" in table "UsLink".
+        ///滑过提示
         /// </summary>
         public string sLToolTip
         {
@@ -149,6 +180,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sNTarget" in table "UsLink".
+        ///打开方式
         /// </summary>
         public string sNTarget
         {
@@ -160,6 +192,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "iShowID" in table "UsLink".
+        ///显示顺序
         /// </summary>
         public string iShowID
         {
@@ -171,6 +204,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "dCreateDate" in table "UsLink".
+        ///创建时间
         /// </summary>
         public string dCreateDate
         {
@@ -182,6 +216,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sCreateBy" in table "UsLink".
+        ///创建人
         /// </summary>
         public string sCreateBy
         {
@@ -193,6 +228,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "dUpdateDate" in table "UsLink".
+        ///修改时间
         /// </summary>
         public string dUpdateDate
         {
@@ -204,6 +240,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sUpdateBy" in table "UsLink".
+        ///修改人
         /// </summary>
         public string sUpdateBy
         {
@@ -215,6 +252,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "iIsDel" in table "UsLink".
+        ///是否删除
         /// </summary>
         public string iIsDel
         {

@@ -4,10 +4,12 @@ namespace BasicWeb
 {
 	/// <summary>
 	/// Entity for table "UsWebProduct"
+	/// 公司产品
 	/// </summary>
 	public class UsWebProduct
 	{	/// <summary>
 		/// Define entity.
+		/// Every property stays null with this constructor.
 		/// </summary>
         public UsWebProduct()
         {
@@ -16,7 +18,9 @@ namespace BasicWeb
         /// Builds a blank product record in which every field is a non-null string. The
         /// parameterless constructor leaves them null instead, so two objects of this class can
         /// differ in unset fields depending on which constructor made them.
+        /// 公司产品类
         /// </summary>
+        /// <param name="b">给字段赋默认值</param>
         public UsWebProduct(bool b)
         {
             iID = "";
@@ -31,6 +35,8 @@ namespace BasicWeb
             sABanben = "";
             // sAUpDate is a separate column from dUpdateDate. This constructor clears both, and
             // neither is stamped with a time.
+            // The release time defaults to empty. It is separate from dCreateDate, which records
+            // when this record was created.
             sAUpDate = "";
             sARun = "";
             sADownload = "";
@@ -42,19 +48,51 @@ namespace BasicWeb
             sAUserNote = "";
             // Display position starts at "1" here, whereas UsLink's blank constructor leaves its
             // iShowID empty.
+            // This is the only class here where the display order starts at "1" instead of empty.
             iShowID = "1";
             // Local time at object construction, in the same 19-character, 24-hour pattern UsLink
             // uses, so both tables get creation times as text of the same shape. The ':' follows
             // the thread culture's time separator.
+            // The time comes from the local clock and is stored as text in "yyyy-MM-dd HH:mm:ss"
+            // form.
             dCreateDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             sCreateBy = "";
             dUpdateDate = "";
             sUpdateBy = "";
             // New products start with the flag at "0", the value the column comment gives for an
             // existing record.
+            // "0" marks the record as not deleted.
             iIsDel = "0";
         }
         // Define a constructor with all fields to init.
+        /// <summary>
+        /// 公司产品类
+        /// </summary>
+        /// <param name="iID">ID</param>
+        /// <param name="sAName">标题</param>
+        /// <param name="sAColor">标题颜色</param>
+        /// <param name="sNTarget">打开方式</param>
+        /// <param name="sAKeywords">关键字</param>
+        /// <param name="sADescription">描述</param>
+        /// <param name="sAURL">地址</param>
+        /// <param name="sASrc">出处</param>
+        /// <param name="sAInfo">内容</param>
+        /// <param name="sABanben">版本</param>
+        /// <param name="sAUpDate">发布时间</param>
+        /// <param name="sARun">运行环境</param>
+        /// <param name="sADownload">下载地址</param>
+        /// <param name="sAPic1">介绍图片1</param>
+        /// <param name="sAPic2">介绍图片2</param>
+        /// <param name="sAPicAll">图片集</param>
+        /// <param name="sAUpLog">升级日志</param>
+        /// <param name="sAPriceInfo">价格说明</param>
+        /// <param name="sAUserNote">用户备注</param>
+        /// <param name="iShowID">显示顺序</param>
+        /// <param name="dCreateDate">创建时间</param>
+        /// <param name="sCreateBy">创建人</param>
+        /// <param name="dUpdateDate">修改时间</param>
+        /// <param name="sUpdateBy">修改人</param>
+        /// <param name="iIsDel">是否删除</param>
         public UsWebProduct(
                 string iID,
                 string sAName,
@@ -87,6 +125,7 @@ namespace BasicWeb
             // order. Because they share one type, a swapped pair such as sAPic1 and sAPic2, or
             // sAURL and sADownload, still compiles and is stored in the wrong column. Nothing is
             // trimmed or validated, and null stays null.
+            // Arguments are stored as given. sAPicAll keeps the whole image set as one string.
             this.iID = iID;
             this.sAName = sAName;
             this.sAColor = sAColor;
@@ -124,6 +163,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "iID" in table "UsWebProduct".
+        ///ID
         /// </summary>
         public string iID
         {
@@ -135,6 +175,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAName" in table "UsWebProduct".
+        ///标题
         /// </summary>
         public string sAName
         {
@@ -146,6 +187,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAColor" in table "UsWebProduct".
+        ///标题颜色
         /// </summary>
         public string sAColor
         {
@@ -157,6 +199,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sNTarget" in table "UsWebProduct".
+        ///打开方式
         /// </summary>
         public string sNTarget
         {
@@ -168,6 +211,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAKeywords" in table "UsWebProduct".
+        ///关键字
         /// </summary>
         public string sAKeywords
         {
@@ -179,6 +223,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sADescription" in table "UsWebProduct".
+        ///描述
         /// </summary>
         public string sADescription
         {
@@ -190,6 +235,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAURL" in table "UsWebProduct".
+        ///地址
         /// </summary>
         public string sAURL
         {
@@ -201,6 +247,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sASrc" in table "UsWebProduct".
+        ///出处
         /// </summary>
         public string sASrc
         {
@@ -212,6 +259,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAInfo" in table "UsWebProduct".
+        ///内容
         /// </summary>
         public string sAInfo
         {
@@ -223,6 +271,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sABanben" in table "UsWebProduct".
+        ///版本
         /// </summary>
         public string sABanben
         {
@@ -234,6 +283,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAUpDate" in table "UsWebProduct".
+        ///发布时间
         /// </summary>
         public string sAUpDate
         {
@@ -248,6 +298,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sARun" in table "UsWebProduct".
+        ///运行环境
         /// </summary>
         public string sARun
         {
@@ -259,6 +310,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sADownload" in table "UsWebProduct".
+        ///下载地址
         /// </summary>
         public string sADownload
         {
@@ -274,6 +326,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAPic1" in table "UsWebProduct".
+        ///介绍图片1
         /// </summary>
         public string sAPic1
         {
@@ -285,6 +338,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAPic2" in table "UsWebProduct".
+        ///介绍图片2
         /// </summary>
         public string sAPic2
         {
@@ -296,6 +350,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAPicAll" in table "UsWebProduct".
+        ///图片集
         /// </summary>
         public string sAPicAll
         {
@@ -307,6 +362,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAUpLog" in table "UsWebProduct".
+        ///升级日志
         /// </summary>
         public string sAUpLog
         {
@@ -318,6 +374,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAPriceInfo" in table "UsWebProduct".
+        ///价格说明
         /// </summary>
         public string sAPriceInfo
         {
@@ -329,6 +386,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sAUserNote" in table "UsWebProduct".
+        ///用户备注
         /// </summary>
         public string sAUserNote
         {
@@ -340,6 +398,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "iShowID" in table "UsWebProduct".
+        ///显示顺序
         /// </summary>
         public string iShowID
         {
@@ -351,6 +410,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "dCreateDate" in table "UsWebProduct".
+        ///创建时间
         /// </summary>
         public string dCreateDate
         {
@@ -362,6 +422,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sCreateBy" in table "UsWebProduct".
+        ///创建人
         /// </summary>
         public string sCreateBy
         {
@@ -373,6 +434,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "dUpdateDate" in table "UsWebProduct".
+        ///修改时间
         /// </summary>
         public string dUpdateDate
         {
@@ -384,6 +446,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "sUpdateBy" in table "UsWebProduct".
+        ///修改人
         /// </summary>
         public string sUpdateBy
         {
@@ -395,6 +458,7 @@ namespace BasicWeb
 
         /// <summary>
         /// This attribute maps to column "iIsDel" in table "UsWebProduct".
+        ///是否删除
         /// </summary>
         public string iIsDel
         {

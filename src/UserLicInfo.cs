@@ -5,7 +5,7 @@ namespace BasicWeb
     /// <summary>
     /// 系统注册信息
     /// </summary>
-    public class UserLicInfo
+    public partial class UserLicInfo
     {
         /// <summary>
         /// 注册IP

@@ -6,6 +6,9 @@ namespace BasicWeb
 {
     /// <summary>
     /// ****公共类，静态方法****
+    /// Product and version text is kept as compile-time constants. A change takes effect only after
+    /// every assembly that uses it is rebuilt, because const values are copied into the caller at
+    /// compile time.
     /// </summary>
     public class Utils
     {
@@ -32,7 +35,14 @@ namespace BasicWeb
         public const string AssemblyTrademark = "";
         public const string AssemblyCulture = "";
 
+        /// <summary>
+        /// 给程序版本
+        /// </summary>
         public const string AssemblyVersion = "5.0";//Major and Minor Version 
+
+        /// <summary>
+        /// 路径C:\Windows\assembly\GAC\BasicWeb.Utils (使用反编译 验证 当前 dll 版本号)
+        /// </summary>
         public const string AssemblyFileVersion = "5.3.1.0908";//Assembly( File ) Version 
         #endregion
 
