@@ -42,7 +42,7 @@ namespace BasicWeb
 		
 		/// <summary>
 		/// 排期表 model类
-		/// <summary> 
+		/// </summary>
 		public SkyCalendars()
 		{ }
 		

@@ -43,7 +43,7 @@ namespace BasicWeb
 		
 		/// <summary>
 		/// 测评细节表 model类
-		/// <summary> 
+		/// </summary>
 		public TB_EvaluationDetail()
 		{ }
 		

@@ -26,7 +26,7 @@ namespace BasicWeb
 		
 		/// <summary>
 		/// 评估岗关系表 model类
-		/// <summary> 
+		/// </summary>
 		public TB_EvaluationPostDetail()
 		{ }
 		

@@ -43,7 +43,7 @@ namespace BasicWeb
 
         /// <summary>
         /// 应用包表 model类
-        /// <summary> 
+        /// </summary>
         public TB_InnovatePack()
         { }
 
